@@ -1,0 +1,11 @@
+namespace NpcQueryConverter
+{
+	using System.Windows.Forms;
+	public partial class About : Form
+	{
+		public About()
+		{
+			InitializeComponent();
+		}
+	}
+}
