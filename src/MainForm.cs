@@ -40,8 +40,8 @@ namespace NpcQueryConverter
 			// Работаем
 			// вырезаем все до первой открывающей скобки и после последней закрывающей скобки
 			result = this.richTextBox1.Text;
-			// убираем все пробелы
-			result = result.Replace(" ","");
+			// убираем пробелы и переносы строк вокруг скобок и запятых
+			result = Regex.Replace(result, @"\s*([(),])\s*", "$1");
 			// возвращяем ", " где надо
 			result = result.Replace(",",", ");
 			// убираем кавычки
@@ -49,11 +49,11 @@ namespace NpcQueryConverter
 			// Добавляем кавычки где положено
 			result = result.Replace("(","('");
 			// Quotes are stripped and then added back around every value, so text that contained
-			// commas, spaces or quotes in the original query is split or changed.
+			// commas or quotes in the original query is split or changed.
 			result = result.Replace(")","')");
 			result = result.Replace(", ","', '");
-			// убираем все пробелы
-			result = result.Replace(" ","");
+			// убираем пробелы между значениями
+			result = result.Replace("', '","','");
 		
 			// финальная регулярка
 			result = Regex.Match(result, regexp)+"";

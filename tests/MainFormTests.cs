@@ -54,19 +54,26 @@ namespace NpcQueryConverter.Tests
 			return text;
 		}
 		
-		// La2Base copies the 35 values and adds its own tail; L2Dream reorders the columns
+		// La2Base copies the 35 values and adds its own tail; L2Dream reorders the columns and
+		// keeps the spaces inside a name and a title
 		[Theory]
-		[InlineData("La2Base", "INSERT INTO `npc` VALUES ('1', '2', 'Gremlin', '0', '', '0', '', '1', '0', '1', '10.0', '15.0', " +
+		[InlineData("La2Base", Query, "INSERT INTO `npc` VALUES ('1', '2', 'Gremlin', '0', '', '0', '', '1', '0', '1', '10.0', '15.0', " +
 			"'5', '6', '40', '300', '0', '20', '30', '40', '50', '60', '70', '80', '90', '100', '110', '120', '130', " +
 			"'140', '150', '160', '170', '180', '190', '26', '137', 'NULL', '0', '0', '0', 'LAST_HIT', '0', '0', '0', " +
 			"'fighter');")]
-		[InlineData("L2Dream", "INSERT INTO `npc` VALUES ('10000', '1', 'Gremlin', '', '', '1', '0', '1', '10.0', '15.0', 'npc', " +
+		[InlineData("L2Dream", Query, "INSERT INTO `npc` VALUES ('10000', '1', 'Gremlin', '', '', '1', '0', '1', '10.0', '15.0', 'npc', " +
 			"'5', '6', '300', '40', '0', '20', '30', '40', '50', '60', '70', '80', '90', '100', '110', '120', '130', " +
 			"'140', '150', '160', '170', '180', '190', '30', '120', '', '0', '0', '0', '0', '7', '30', '4', '4', '0', " +
 			"'0', '0.52', 'false', 'NONE', '0', '0');")]
-		public void Converts(string build, string expected)
+		[InlineData("L2Dream", "INSERT INTO `npc` VALUES (1, 2, 'Stone Golem', 0, '', 0, 'Elder Guard', 1, 0, 1, 10.0, " +
+			"15.0, 5, 6, 40, 300, 0, 20, 30, 40, 50, 60, 70, 80, 90, 100, 110, 120, 130, 140, 150, 160, 170, 180, 190);",
+			"INSERT INTO `npc` VALUES ('10000', '1', 'Stone Golem', '', 'Elder Guard', '1', '0', '1', '10.0', '15.0', 'npc', " +
+			"'5', '6', '300', '40', '0', '20', '30', '40', '50', '60', '70', '80', '90', '100', '110', '120', '130', " +
+			"'140', '150', '160', '170', '180', '190', '30', '120', '', '0', '0', '0', '0', '7', '30', '4', '4', '0', " +
+			"'0', '0.52', 'false', 'NONE', '0', '0');")]
+		public void Converts(string build, string query, string expected)
 		{
-			MainForm form = Form(build, Query);
+			MainForm form = Form(build, query);
 			Press(form, "Button1Click");
 			Assert.Equal(expected, Get<RichTextBox>(form, "richTextBox2").Text);
 		}
