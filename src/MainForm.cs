@@ -88,7 +88,7 @@ namespace NpcQueryConverter
 					// Only the first 35 values are copied. Any extra values in the source are
 					// dropped, and fewer than 35 throw IndexOutOfRangeException, which is caught
 					// in Button1Click.
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -99,7 +99,7 @@ namespace NpcQueryConverter
 					break;
 				case "Scoria": // Сборка Scoria
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -108,7 +108,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2Open": // Сборка L2Open
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -117,7 +117,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2Emu": // Сборка L2Emu
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -126,7 +126,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2Archid": // Сборка L2Archid
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -135,7 +135,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2jServer": // Сборка L2jServer
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -144,7 +144,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2Gold": // Сборка L2Gold
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -189,7 +189,7 @@ namespace NpcQueryConverter
 					// ride
 					result += split[16]+", ";
 					// npcSkills
-					for (int i=17;i<27+8; i++)
+					for (int i=17;i<35; i++)
 					{
 						// Copies split[17] through split[34], 18 values, as the remaining columns
 						// of this layout.
@@ -202,7 +202,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2jFree": // Сборка L2jFree
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -211,7 +211,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2jTeon": // Сборка L2jTeon
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -220,7 +220,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2Jenosid": // Сборка L2Jenosid
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -229,7 +229,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2jEdelvez": // Сборка L2jEdelvez
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -238,7 +238,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2jOff": // Сборка L2jOff
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
@@ -247,7 +247,7 @@ namespace NpcQueryConverter
 					break;
 				case "L2Storm": // Сборка L2Storm
 					result = start_string;
-					for (int i=0;i<27+8; i++)
+					for (int i=0;i<35; i++)
 					{
 						result += split[i] + ", ";
 					}
