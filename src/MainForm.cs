@@ -76,12 +76,12 @@ namespace NpcQueryConverter
 		}
 		
 		/// <summary>
-		/// team must be one of the combo box items. An unknown name hits default and leaves result
+		/// build must be one of the combo box items. An unknown name hits default and leaves result
 		/// holding the trimmed input text.
 		/// </summary>
-		void BuildResult(string team)
+		void BuildResult(string build)
 		{
-			switch(team)
+			switch(build)
 			{
 				case "La2Base": // Сборка La2Base
 					result = start_string;
