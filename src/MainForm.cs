@@ -56,7 +56,7 @@ namespace NpcQueryConverter
 			result = result.Replace("', '","','");
 		
 			// финальная регулярка
-			result = Regex.Match(result, regexp)+"";
+			result = Regex.Match(result, regexp).Value;
 			// Each piece after the split is one column value already wrapped in single quotes;
 			// every branch below relies on this. For example, "(1,'Gremlin')" becomes the pieces
 			// "'1'" and "'Gremlin'".
@@ -268,8 +268,7 @@ namespace NpcQueryConverter
 		
 		void Button3Click(object sender, EventArgs e)
 		{
-			About About1 = new About();
-			About1.ShowDialog();
+			new About().ShowDialog();
 		}
 	}
 }
